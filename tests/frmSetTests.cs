@@ -27,6 +27,12 @@ namespace AS_Music_Converter.Tests
             return string.Join("|", f.Language, f.Convert, f.DeleteAfter, f.Output_Folder, Find(f, "bCancel").Text);
         }
 
+        // a top-level, a nested and a group box text
+        static string Texts(frmSet f)
+        {
+            return string.Join("|", Find(f, "bCancel").Text, Find(f, "rbToMP3").Text, Find(f, "gbLanguage").Text);
+        }
+
         // starts the dialog as Program's Main does; act plays the user, then the named button is pressed
         static DialogResult Start(Action<frmSet> act, string button)
         {
@@ -103,11 +109,11 @@ namespace AS_Music_Converter.Tests
             f.Output_Folder = Path.GetTempPath();
 
             f.Language = 2;
-            Assert.Equal("Cancel|All -> MP3|Language", Find(f, "bCancel").Text + "|" + Find(f, "rbToMP3").Text + "|" + Find(f, "gbLanguage").Text);
+            Assert.Equal("Cancel|All -> MP3|Language", Texts(f));
             f.Language = 1;
-            Assert.Equal("Abbrechen|Alle -> MP3|Sprache", Find(f, "bCancel").Text + "|" + Find(f, "rbToMP3").Text + "|" + Find(f, "gbLanguage").Text);
+            Assert.Equal("Abbrechen|Alle -> MP3|Sprache", Texts(f));
             f.Language = 0;
-            Assert.Equal("Отмена|Все -> MP3|Язык", Find(f, "bCancel").Text + "|" + Find(f, "rbToMP3").Text + "|" + Find(f, "gbLanguage").Text);
+            Assert.Equal("Отмена|Все -> MP3|Язык", Texts(f));
             Assert.Equal(Path.GetTempPath(), f.Output_Folder);
         }
 
