@@ -80,9 +80,9 @@ namespace AS_Music_Converter
                     }
                 }
             }
-            catch (Exception resx)
+            catch (Exception ex)
             {
-                Console.WriteLine(resx.Message);
+                Console.WriteLine(ex.Message);
             }
             // FileMode.Create truncates an existing file, so the language file is replaced by the
             // rows gathered above.
@@ -91,9 +91,9 @@ namespace AS_Music_Converter
             {
                 ds.WriteXml(fs);
             }
-            catch (Exception resx)
+            catch (Exception ex)
             {
-                Console.WriteLine(resx.Message);
+                Console.WriteLine(ex.Message);
             }
             finally
             {
@@ -159,14 +159,14 @@ namespace AS_Music_Converter
                         }
                     }
                 }
-                catch (Exception resx)
+                catch (Exception ex)
                 {
-                    Console.WriteLine(resx.Message);
+                    Console.WriteLine(ex.Message);
                 }
             }
-            catch (Exception resx)
+            catch (Exception ex)
             {
-                Console.WriteLine(resx.Message);
+                Console.WriteLine(ex.Message);
             }
             finally
             {
