@@ -172,7 +172,7 @@ namespace AS_Music_Converter
             this.rbToMP3.TabIndex = 3;
             this.rbToMP3.Text = "Все -> MP3";
             this.rbToMP3.UseVisualStyleBackColor = true;
-            this.rbToMP3.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.rbToMP3.CheckedChanged += new System.EventHandler(this.rbToMP3_CheckedChanged);
             // 
             // rbToAAC
             // 

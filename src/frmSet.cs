@@ -359,7 +359,7 @@ namespace AS_Music_Converter
 
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void rbToMP3_CheckedChanged(object sender, EventArgs e)
         {
 
         }
