@@ -126,8 +126,7 @@ namespace AS_Music_Converter
                         DataRow r = ds.Tables[0].Rows.Find(this.Controls[i].Name);
                         if (r != null)
                         {
-                            // Column 1 is T, the displayed text.
-                            this.Controls[i].Text = r[1].ToString();
+                            this.Controls[i].Text = r["T"].ToString();
                         }
 
                         for (int j = 0; j < this.Controls[i].Controls.Count; j++)
@@ -135,7 +134,7 @@ namespace AS_Music_Converter
                             r = ds.Tables[0].Rows.Find(this.Controls[i].Controls[j].Name);
                             if (r != null)
                             {
-                                this.Controls[i].Controls[j].Text = r[1].ToString();
+                                this.Controls[i].Controls[j].Text = r["T"].ToString();
                             }
 
 
@@ -144,7 +143,7 @@ namespace AS_Music_Converter
                                 r = ds.Tables[0].Rows.Find(this.Controls[i].Controls[j].Controls[k].Name);
                                 if (r != null)
                                 {
-                                    this.Controls[i].Controls[j].Controls[k].Text = r[1].ToString();
+                                    this.Controls[i].Controls[j].Controls[k].Text = r["T"].ToString();
                                 }
 
                                 for (int l = 0; l < this.Controls[i].Controls[j].Controls[k].Controls.Count; l++)
@@ -152,7 +151,7 @@ namespace AS_Music_Converter
                                     r = ds.Tables[0].Rows.Find(this.Controls[i].Controls[j].Controls[k].Controls[l].Name);
                                     if (r != null)
                                     {
-                                        this.Controls[i].Controls[j].Controls[k].Controls[l].Text = r[1].ToString();
+                                        this.Controls[i].Controls[j].Controls[k].Controls[l].Text = r["T"].ToString();
                                     }
                                 }
                             }
