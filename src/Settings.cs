@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace AS_Music_Converter
 {

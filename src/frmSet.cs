@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace AS_Music_Converter
 {
